@@ -22,11 +22,11 @@ namespace GokuMovesetReslotter.Tests
         {
             File.WriteAllText(Dir + "added.config", ShippedTemplate());
             new XElement("settings", Shipped.Select((s, i) => new XElement($"Costume_{i + 1}_Slot", s))).Save(Dir + "slot.settings");
+            Directory.CreateDirectory($"{Dir}..\\effect\\fighter\\ryu");
             foreach (string s in Shipped)
             {
                 Directory.CreateDirectory(Body(s));
                 File.WriteAllText(Body(s) + "\\model.numdlb", s);
-                Directory.CreateDirectory($"{Dir}..\\effect\\fighter\\ryu");
                 File.WriteAllText(Effect(s), s);
             }
         }
@@ -138,7 +138,8 @@ namespace GokuMovesetReslotter.Tests
         {
             File.Delete(Dir + missing);
             string[] shown = null;
-            // Started as Program starts it, on a thread of its own: Application.Exit leaves a quit pending there.
+            // Started as Program starts it, with Application.Run on a thread of its own: only then does the quit that
+            // Application.Exit posts end this form's loop, instead of reaching a later test's message box.
             var thread = new Thread(() =>
             {
                 var form = new Form1();
