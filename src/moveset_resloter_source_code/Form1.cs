@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -83,29 +84,21 @@ namespace GokuMovesetReslotter
             //Change Costume one
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current1.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox1.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current1.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox1.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current1.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox1.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current1.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox1.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current1.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox1.Text}");
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current1.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox1.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current1.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox1.Text}");
             }
             catch
             {
@@ -113,7 +106,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current1.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox1.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current1.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox1.Text}");
             }
             catch
             {
@@ -121,7 +114,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current1.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox1.Text}.eff");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current1.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox1.Text}");
             }
             catch
             {
@@ -129,16 +122,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current1.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox1.Text}.nus3audio");
-            }
-            catch
-            {
-            }
-
-
-            try
-            {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current1.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox1.Text}.nus3bank");
+                StageMove($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current1.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox1.Text}.eff");
             }
             catch
             {
@@ -146,23 +130,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current1.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox1.Text}.nus3audio");
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current1.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox1.Text}.nus3bank");
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current1.Text}_jp.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox1.Text}_jp.nus3audio");
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current1.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox1.Text}.nus3audio");
             }
             catch
             {
@@ -171,7 +139,40 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current1.Text}_en.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox1.Text}_en.nus3audio");
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current1.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox1.Text}.nus3bank");
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current1.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox1.Text}.nus3audio");
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current1.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox1.Text}.nus3bank");
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current1.Text}_jp.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox1.Text}_jp.nus3audio");
+            }
+            catch
+            {
+            }
+
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current1.Text}_en.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox1.Text}_en.nus3audio");
             }
             catch
             {
@@ -181,29 +182,21 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current2.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox2.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current2.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox2.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current2.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox2.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current2.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox2.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current2.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox2.Text}");
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current2.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox2.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current2.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox2.Text}");
             }
             catch
             {
@@ -211,7 +204,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current2.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox2.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current2.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox2.Text}");
             }
             catch
             {
@@ -219,7 +212,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current2.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox2.Text}.eff");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current2.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox2.Text}");
             }
             catch
             {
@@ -227,7 +220,15 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current2.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox2.Text}.nus3audio");
+                StageMove($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current2.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox2.Text}.eff");
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current2.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox2.Text}.nus3audio");
             }
             catch
             {
@@ -236,7 +237,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current2.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox2.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current2.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox2.Text}.nus3bank");
             }
             catch
             {
@@ -244,7 +245,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current2.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox2.Text}.nus3audio");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current2.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox2.Text}.nus3audio");
             }
             catch
             {
@@ -252,7 +253,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current2.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox2.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current2.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox2.Text}.nus3bank");
             }
             catch
             {
@@ -262,29 +263,21 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current3.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox3.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current3.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox3.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current3.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox3.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current3.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox3.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current3.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox3.Text}");
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current3.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox3.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current3.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox3.Text}");
             }
             catch
             {
@@ -292,7 +285,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current3.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox3.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current3.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox3.Text}");
             }
             catch
             {
@@ -300,7 +293,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current3.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox3.Text}.eff");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current3.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox3.Text}");
             }
             catch
             {
@@ -308,7 +301,15 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current3.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox3.Text}.nus3audio");
+                StageMove($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current3.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox3.Text}.eff");
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current3.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox3.Text}.nus3audio");
             }
             catch
             {
@@ -317,7 +318,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current3.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox3.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current3.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox3.Text}.nus3bank");
             }
             catch
             {
@@ -325,7 +326,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current3.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox3.Text}.nus3audio");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current3.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox3.Text}.nus3audio");
             }
             catch
             {
@@ -333,7 +334,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current3.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox3.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current3.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox3.Text}.nus3bank");
             }
             catch
             {
@@ -344,29 +345,21 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current4.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox4.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current4.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox4.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current4.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox4.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current4.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox4.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current4.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox4.Text}");
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current4.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox4.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current4.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox4.Text}");
             }
             catch
             {
@@ -374,7 +367,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current4.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox4.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current4.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox4.Text}");
             }
             catch
             {
@@ -382,7 +375,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current4.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox4.Text}.eff");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current4.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox4.Text}");
             }
             catch
             {
@@ -390,7 +383,15 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current4.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox4.Text}.nus3audio");
+                StageMove($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current4.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox4.Text}.eff");
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current4.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox4.Text}.nus3audio");
             }
             catch
             {
@@ -399,7 +400,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current4.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox4.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current4.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox4.Text}.nus3bank");
             }
             catch
             {
@@ -407,7 +408,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current4.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox4.Text}.nus3audio");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current4.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox4.Text}.nus3audio");
             }
             catch
             {
@@ -415,7 +416,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current4.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox4.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current4.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox4.Text}.nus3bank");
             }
             catch
             {
@@ -426,29 +427,21 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current5.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox5.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current5.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox5.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current5.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox5.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current5.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox5.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current5.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox5.Text}");
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current5.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox5.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current5.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox5.Text}");
             }
             catch
             {
@@ -456,7 +449,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current5.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox5.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current5.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox5.Text}");
             }
             catch
             {
@@ -464,7 +457,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current5.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox5.Text}.eff");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current5.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox5.Text}");
             }
             catch
             {
@@ -472,7 +465,15 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current5.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox5.Text}.nus3audio");
+                StageMove($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current5.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox5.Text}.eff");
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current5.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox5.Text}.nus3audio");
             }
             catch
             {
@@ -481,7 +482,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current5.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox5.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current5.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox5.Text}.nus3bank");
             }
             catch
             {
@@ -489,7 +490,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current5.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox5.Text}.nus3audio");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current5.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox5.Text}.nus3audio");
             }
             catch
             {
@@ -497,7 +498,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current5.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox5.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current5.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox5.Text}.nus3bank");
             }
             catch
             {
@@ -507,29 +508,21 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current6.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox6.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current6.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox6.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current6.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox6.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current6.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox6.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current6.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox6.Text}");
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current6.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox6.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current6.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox6.Text}");
             }
             catch
             {
@@ -537,7 +530,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current6.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox6.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current6.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox6.Text}");
             }
             catch
             {
@@ -545,7 +538,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current6.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox6.Text}.eff");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current6.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox6.Text}");
             }
             catch
             {
@@ -553,7 +546,15 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current6.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox6.Text}.nus3audio");
+                StageMove($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current6.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox6.Text}.eff");
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current6.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox6.Text}.nus3audio");
             }
             catch
             {
@@ -562,7 +563,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current6.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox6.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current6.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox6.Text}.nus3bank");
             }
             catch
             {
@@ -570,7 +571,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current6.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox6.Text}.nus3audio");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current6.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox6.Text}.nus3audio");
             }
             catch
             {
@@ -578,7 +579,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current6.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox6.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current6.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox6.Text}.nus3bank");
             }
             catch
             {
@@ -589,29 +590,21 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current7.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox7.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current7.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox7.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current7.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox7.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current7.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox7.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current7.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox7.Text}");
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current7.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox7.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current7.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox7.Text}");
             }
             catch
             {
@@ -619,7 +612,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current7.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox7.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current7.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox7.Text}");
             }
             catch
             {
@@ -627,7 +620,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current7.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox7.Text}.eff");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current7.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox7.Text}");
             }
             catch
             {
@@ -635,7 +628,15 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current7.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox7.Text}.nus3audio");
+                StageMove($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current7.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox7.Text}.eff");
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current7.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox7.Text}.nus3audio");
             }
             catch
             {
@@ -644,7 +645,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current7.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox7.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current7.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox7.Text}.nus3bank");
             }
             catch
             {
@@ -652,7 +653,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current7.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox7.Text}.nus3audio");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current7.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox7.Text}.nus3audio");
             }
             catch
             {
@@ -660,7 +661,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current7.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox7.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current7.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox7.Text}.nus3bank");
             }
             catch
             {
@@ -670,29 +671,21 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current8.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox8.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\body\\c{lbl_current8.Text}", $"{dir}..\\fighter\\ryu\\model\\body\\c{comboBox8.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current8.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox8.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\model\\sack\\c{lbl_current8.Text}", $"{dir}..\\fighter\\ryu\\model\\sack\\c{comboBox8.Text}");
             }
             catch
             {
             }
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current8.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox8.Text}");
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current8.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox8.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\body\\c{lbl_current8.Text}", $"{dir}..\\fighter\\ryu\\motion\\body\\c{comboBox8.Text}");
             }
             catch
             {
@@ -700,7 +693,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current8.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox8.Text}");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{lbl_current8.Text}", $"{dir}..\\fighter\\ryu\\motion\\hadoken\\c{comboBox8.Text}");
             }
             catch
             {
@@ -708,7 +701,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current8.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox8.Text}.eff");
+                StageMove($"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{lbl_current8.Text}", $"{dir}..\\fighter\\ryu\\motion\\shinkuhadoken\\c{comboBox8.Text}");
             }
             catch
             {
@@ -716,16 +709,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current8.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox8.Text}.nus3audio");
-            }
-            catch
-            {
-            }
-
-
-            try
-            {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current8.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox8.Text}.nus3bank");
+                StageMove($"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{lbl_current8.Text}.eff", $"{dir}..\\effect\\fighter\\ryu\\ef_ryu_c{comboBox8.Text}.eff");
             }
             catch
             {
@@ -733,15 +717,7 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current8.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox8.Text}.nus3audio");
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Directory.Move($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current8.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox8.Text}.nus3bank");
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current8.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox8.Text}.nus3audio");
             }
             catch
             {
@@ -750,11 +726,40 @@ namespace GokuMovesetReslotter
 
             try
             {
-                Directory.Move($"{dir}..\\camera\\fighter\\ryu\\c{lbl_current1.Text}", $"{dir}..\\camera\\fighter\\ryu\\c{comboBox1.Text}");
+                StageMove($"{dir}..\\sound\\bank\\fighter\\se_ryu_c{lbl_current8.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter\\se_ryu_c{comboBox8.Text}.nus3bank");
             }
             catch
             {
             }
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current8.Text}.nus3audio", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox8.Text}.nus3audio");
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                StageMove($"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{lbl_current8.Text}.nus3bank", $"{dir}..\\sound\\bank\\fighter_voice\\vc_ryu_c{comboBox8.Text}.nus3bank");
+            }
+            catch
+            {
+            }
+
+
+            try
+            {
+                StageMove($"{dir}..\\camera\\fighter\\ryu\\c{lbl_current1.Text}", $"{dir}..\\camera\\fighter\\ryu\\c{comboBox1.Text}");
+            }
+            catch
+            {
+            }
+
+            string moveError = FinishMoves();
+            if (moveError != null)
+            { MessageBox.Show($"Could not change Moveset Slots, no file was moved\n{moveError}", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return; }
 
             //Change Slot Names
 
@@ -903,6 +908,53 @@ namespace GokuMovesetReslotter
             lbl_current8.Text = current8;
 
             MessageBox.Show("Successfully changed Moveset Slots", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+
+        // Each move first goes to a staged name beside its new slot, so a costume can take a slot that another
+        // costume leaves in the same change. FinishMoves then gives every staged move its new slot, or, if any
+        // move failed, puts every file back where it was and returns the error.
+        private const string StagedSuffix = ".reslot";
+        private readonly List<string[]> stagedMoves = new List<string[]>();
+        private string stagingError;
+
+        private void StageMove(string from, string to)
+        {
+            if (stagingError != null || (!File.Exists(from) && !Directory.Exists(from)))
+                return;
+            try
+            {
+                Directory.Move(from, to + StagedSuffix);
+                stagedMoves.Add(new[] { from, to });
+            }
+            catch (Exception ex)
+            {
+                stagingError = ex.Message;
+            }
+        }
+
+        private string FinishMoves()
+        {
+            string error = stagingError;
+            int done = 0;
+            try
+            {
+                for (; error == null && done < stagedMoves.Count; done++)
+                    Directory.Move(stagedMoves[done][1] + StagedSuffix, stagedMoves[done][1]);
+            }
+            catch (Exception ex)
+            {
+                error = ex.Message;
+            }
+            if (error != null)
+            {
+                for (int i = 0; i < done; i++)
+                    Directory.Move(stagedMoves[i][1], stagedMoves[i][1] + StagedSuffix);
+                foreach (string[] move in stagedMoves)
+                    Directory.Move(move[1] + StagedSuffix, move[0]);
+            }
+            stagedMoves.Clear();
+            stagingError = null;
+            return error;
         }
         private void Form1_Load(object sender, EventArgs e)
         {

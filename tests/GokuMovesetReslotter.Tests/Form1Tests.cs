@@ -88,23 +88,24 @@ namespace GokuMovesetReslotter.Tests
             }
         }
 
-        [Fact]
-        public void Change_MovesFilesToTheNewSlotsAndRecordsThem()
+        [Theory]
+        [InlineData("20")]
+        [InlineData("09")] // every costume but the last takes the slot the next one leaves
+        public void Change_MovesFilesToTheNewSlotsAndRecordsThem(string first)
         {
-            string[] chosen = { "20", "21", "22", "23", "24", "25", "26", "27" };
+            string[] chosen = Enumerable.Range(int.Parse(first), 8).Select(n => n.ToString("D2")).ToArray();
             using (Form1 form = Start())
             {
-                ((ComboBox)form.Controls["comboBox1"]).SelectedItem = "20";
+                ((ComboBox)form.Controls["comboBox1"]).SelectedItem = first;
                 string[] shown = CloseMessageBox(((Button)form.Controls["btn_change"]).PerformClick);
 
                 Assert.Equal(new[] { "Success", "Successfully changed Moveset Slots" }, shown);
                 for (int i = 0; i < 8; i++)
                 {
-                    Assert.False(Directory.Exists(Body(Shipped[i])));
                     Assert.Equal(Shipped[i], File.ReadAllText(Body(chosen[i]) + "\\model.numdlb"));
-                    Assert.False(File.Exists(Effect(Shipped[i])));
                     Assert.Equal(Shipped[i], File.ReadAllText(Effect(chosen[i])));
                 }
+                Assert.All(Shipped.Except(chosen), s => Assert.False(Directory.Exists(Body(s)) || File.Exists(Effect(s))));
                 Assert.Equal(chosen, Settings());
                 Assert.Equal(chosen, Texts(form, "lbl_current"));
 
@@ -115,7 +116,7 @@ namespace GokuMovesetReslotter.Tests
         }
 
         [Fact]
-        public void Change_WithNoSlotOrTheCurrentSlot_ShowsErrorAndChangesNothing()
+        public void Change_WithNoSlotTheCurrentSlotOrATakenSlot_ShowsErrorAndChangesNothing()
         {
             using (Form1 form = Start())
             {
@@ -124,6 +125,13 @@ namespace GokuMovesetReslotter.Tests
 
                 ((ComboBox)form.Controls["comboBox1"]).SelectedItem = "08";
                 Assert.Equal(new[] { "Error", "New Slot cant be the same as Current Slot" }, CloseMessageBox(change.PerformClick));
+
+                // Costume 4's new slot is taken by a folder of no costume: the costumes moved before it go back.
+                Directory.CreateDirectory(Body("23"));
+                ((ComboBox)form.Controls["comboBox1"]).SelectedItem = "20";
+                string[] shown = CloseMessageBox(change.PerformClick);
+                Assert.Equal("Error", shown[0]);
+                Assert.StartsWith("Could not change Moveset Slots, no file was moved", shown[1]);
 
                 Assert.All(Shipped, s => Assert.True(Directory.Exists(Body(s)) && File.Exists(Effect(s))));
                 Assert.Equal(Shipped, Settings());
