@@ -874,7 +874,7 @@ namespace GokuMovesetReslotter
 
             File.WriteAllText($"{dir}..\\config.json", cfg_text);
 
-            var query5 = from s in XDocument.Load(dir + "slot.settings").Descendants("settings")
+            var stored = from s in XDocument.Load(dir + "slot.settings").Descendants("settings")
                          select new
                          {
                              xmlread_current_1 = s.Element("Costume_1_Slot").Value,
@@ -887,16 +887,16 @@ namespace GokuMovesetReslotter
                              xmlread_current_8 = s.Element("Costume_8_Slot").Value
                          };
 
-            var v5 = query5.FirstOrDefault();
+            var slots = stored.FirstOrDefault();
 
-            string current1 = v5.xmlread_current_1;
-            string current2 = v5.xmlread_current_2;
-            string current3 = v5.xmlread_current_3;
-            string current4 = v5.xmlread_current_4;
-            string current5 = v5.xmlread_current_5;
-            string current6 = v5.xmlread_current_6;
-            string current7 = v5.xmlread_current_7;
-            string current8 = v5.xmlread_current_8;
+            string current1 = slots.xmlread_current_1;
+            string current2 = slots.xmlread_current_2;
+            string current3 = slots.xmlread_current_3;
+            string current4 = slots.xmlread_current_4;
+            string current5 = slots.xmlread_current_5;
+            string current6 = slots.xmlread_current_6;
+            string current7 = slots.xmlread_current_7;
+            string current8 = slots.xmlread_current_8;
 
             lbl_current1.Text = current1;
             lbl_current2.Text = current2;
@@ -974,7 +974,7 @@ namespace GokuMovesetReslotter
                 return;
             }
 
-            var query5 = from s in XDocument.Load(dir + "slot.settings").Descendants("settings")
+            var stored = from s in XDocument.Load(dir + "slot.settings").Descendants("settings")
                          select new
                          {
                              xmlread_current_1 = s.Element("Costume_1_Slot").Value,
@@ -987,12 +987,12 @@ namespace GokuMovesetReslotter
                              xmlread_current_8 = s.Element("Costume_8_Slot").Value
                          };
 
-            var v5 = query5.FirstOrDefault();
+            var slots = stored.FirstOrDefault();
 
-            string current1 = v5.xmlread_current_1; string current2 = v5.xmlread_current_2;
-            string current3 = v5.xmlread_current_3; string current4 = v5.xmlread_current_4;
-            string current5 = v5.xmlread_current_5; string current6 = v5.xmlread_current_6;
-            string current7 = v5.xmlread_current_7; string current8 = v5.xmlread_current_8;
+            string current1 = slots.xmlread_current_1; string current2 = slots.xmlread_current_2;
+            string current3 = slots.xmlread_current_3; string current4 = slots.xmlread_current_4;
+            string current5 = slots.xmlread_current_5; string current6 = slots.xmlread_current_6;
+            string current7 = slots.xmlread_current_7; string current8 = slots.xmlread_current_8;
 
             lbl_current1.Text = current1; lbl_current2.Text = current2; lbl_current3.Text = current3;lbl_current4.Text = current4;
             lbl_current5.Text = current5; lbl_current6.Text = current6; lbl_current7.Text = current7;lbl_current8.Text = current8;
