@@ -889,23 +889,14 @@ namespace GokuMovesetReslotter
 
             var slots = stored.FirstOrDefault();
 
-            string current1 = slots.xmlread_current_1;
-            string current2 = slots.xmlread_current_2;
-            string current3 = slots.xmlread_current_3;
-            string current4 = slots.xmlread_current_4;
-            string current5 = slots.xmlread_current_5;
-            string current6 = slots.xmlread_current_6;
-            string current7 = slots.xmlread_current_7;
-            string current8 = slots.xmlread_current_8;
-
-            lbl_current1.Text = current1;
-            lbl_current2.Text = current2;
-            lbl_current3.Text = current3;
-            lbl_current4.Text = current4;
-            lbl_current5.Text = current5;
-            lbl_current6.Text = current6;
-            lbl_current7.Text = current7;
-            lbl_current8.Text = current8;
+            lbl_current1.Text = slots.xmlread_current_1;
+            lbl_current2.Text = slots.xmlread_current_2;
+            lbl_current3.Text = slots.xmlread_current_3;
+            lbl_current4.Text = slots.xmlread_current_4;
+            lbl_current5.Text = slots.xmlread_current_5;
+            lbl_current6.Text = slots.xmlread_current_6;
+            lbl_current7.Text = slots.xmlread_current_7;
+            lbl_current8.Text = slots.xmlread_current_8;
 
             MessageBox.Show("Successfully changed Moveset Slots", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
@@ -989,13 +980,8 @@ namespace GokuMovesetReslotter
 
             var slots = stored.FirstOrDefault();
 
-            string current1 = slots.xmlread_current_1; string current2 = slots.xmlread_current_2;
-            string current3 = slots.xmlread_current_3; string current4 = slots.xmlread_current_4;
-            string current5 = slots.xmlread_current_5; string current6 = slots.xmlread_current_6;
-            string current7 = slots.xmlread_current_7; string current8 = slots.xmlread_current_8;
-
-            lbl_current1.Text = current1; lbl_current2.Text = current2; lbl_current3.Text = current3;lbl_current4.Text = current4;
-            lbl_current5.Text = current5; lbl_current6.Text = current6; lbl_current7.Text = current7;lbl_current8.Text = current8;
+            lbl_current1.Text = slots.xmlread_current_1; lbl_current2.Text = slots.xmlread_current_2; lbl_current3.Text = slots.xmlread_current_3;lbl_current4.Text = slots.xmlread_current_4;
+            lbl_current5.Text = slots.xmlread_current_5; lbl_current6.Text = slots.xmlread_current_6; lbl_current7.Text = slots.xmlread_current_7;lbl_current8.Text = slots.xmlread_current_8;
         }
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
